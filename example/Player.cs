@@ -35,7 +35,8 @@ public static class Player
     public static void Run(string line)
     {
         string[] words = line.Split((char[]) null, StringSplitOptions.RemoveEmptyEntries);
-        string command = words.Length > 0 ? words[0] : "";
+        if (words.Length == 0) return;
+        string command = words[0];
         GameObject target = words.Length == 2 ? Scenes.Find(words[1]) : null;
         if (command == "click" && target != null && Camera.main != null)
             Frames(1, Camera.main.WorldToScreenPoint(target.transform.position), KeyCode.None, 0f, 0f);
