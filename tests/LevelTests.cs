@@ -111,20 +111,28 @@ public class LevelTests : GameTest
     }
 
     [Fact]
-    public void Effects_and_music_follow_the_menu_settings_and_pause_mutes_the_music()
+    public void Effects_follow_the_menu_settings()
     {
         PlayLevel1();
         Assert.False(Find("follow camera").GetComponent<ColorCorrectionCurves>().enabled);
+        Run("click restart_obackmenu", "click Settings_button", "click Color_EFF_button_plus", "click Back_Settings_button");
+        PlayLevel1();
+        Assert.True(Find("follow camera").GetComponent<ColorCorrectionCurves>().enabled);
+        Assert.False(Find("follow camera").GetComponent<FastBloom>().enabled);
+    }
+
+    [Fact]
+    public void Music_follows_the_menu_setting_and_is_muted_while_paused()
+    {
+        PlayLevel1();
         Assert.Equal(0f, AudioListener.volume);
         Assert.False(Find("Music_Listern").GetComponent<AudioListener>().enabled);
         Run("click pause_button_game");
         Assert.True(Find("Music_level001").GetComponent<AudioSource>().mute);
-        Run("click Pause_resume");
+        Run("click Pause_resume", "wait 0.1");
         Assert.False(Find("Music_level001").GetComponent<AudioSource>().mute);
-        Run("click restart_obackmenu", "click Settings_button", "click Color_EFF_button_plus", "click MUSIC_button_plus", "click Back_Settings_button");
+        Run("click restart_obackmenu", "click Settings_button", "click MUSIC_button_plus", "click Back_Settings_button");
         PlayLevel1();
-        Assert.True(Find("follow camera").GetComponent<ColorCorrectionCurves>().enabled);
-        Assert.False(Find("follow camera").GetComponent<FastBloom>().enabled);
         Assert.Equal(1f, AudioListener.volume);
         Assert.True(Find("Music_Listern").GetComponent<AudioListener>().enabled);
     }
