@@ -30,12 +30,11 @@ public class NewBehaviourScript : MonoBehaviour
         float y2 = base.transform.eulerAngles.y;
         float y3 = base.transform.position.y;
         y2 = Mathf.LerpAngle(y2, y, this.rotationDamping * Time.deltaTime);
-        // The smoothed height is computed but never applied, so the camera stays at the target's
-        // height.
         y3 = Mathf.Lerp(y3, num, this.heightDamping * Time.deltaTime);
         Quaternion rotation = Quaternion.Euler(0f, y2, 0f);
         base.transform.position = this.target.position;
         base.transform.position -= rotation * Vector3.forward * this.distance;
+        base.transform.position = new Vector3(base.transform.position.x, y3, base.transform.position.z);
         base.transform.LookAt(this.target);
     }
 }

@@ -91,9 +91,7 @@ public class gruzdistance : MonoBehaviour {
 						// player on the same level. Code after LoadLevel still runs in this frame,
 						// because the scene switch is deferred.
 						Menu_global.Level1_status_game = 1;
-						// Concatenating the GameObject logs its name, not the level number that
-						// the other blocks print.
-						print ("restart level 1" + restart_obackmenu);
+						print ("restart level 1" + Menu_global.Level1_status_game);
 				}
 			}
 		}	

@@ -50,7 +50,7 @@ public class DrivingTests : GameTest
         Vector3 end = Truck.position;
         Run("drive 1 0 1");
         Assert.Equal(end, Truck.position);
-        Run("click restart_object");
+        Assert.Contains("restart level 11", Run("click restart_object"));
         Assert.Equal("level1", Engine.SceneName);
         Assert.Equal(0f, Truck.position.z);
         Assert.False(Active("BUTTON_GM_ACTIVE"));

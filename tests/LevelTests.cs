@@ -105,9 +105,11 @@ public class LevelTests : GameTest
     public void Other_follow_cameras_keep_their_distance_behind_the_truck()
     {
         PlayLevel1();
-        Run("drive 1 0 1");
+        Run("drive 1 0 1", "wait 5");
         Assert.Equal(new Vector3(0f, 5f, Truck.position.z - 10f), Find("SmoothCameraC camera").transform.position);
-        Assert.Equal(new Vector3(0f, 0f, Truck.position.z - 10f), Find("NewBehaviourScript camera").transform.position);
+        Transform camera = Find("NewBehaviourScript camera").transform;
+        Assert.Equal(new Vector3(0f, 0f, Truck.position.z - 10f), new Vector3(camera.position.x, 0f, camera.position.z));
+        Assert.Equal(Truck.position.y + 5f, camera.position.y, 3);
     }
 
     [Fact]
