@@ -1,4 +1,4 @@
-// Plays the engine player's part (shared/PLAYER.md): builds the scenes, loads "menu", runs frames at
+// Plays the engine player's part: builds the scenes, loads "menu", runs frames at
 // 60 a second for the commands typed on standard input (click, key, drive, wait, show) and keeps
 // PlayerPrefs in playerprefs.txt in the working directory.
 using System;

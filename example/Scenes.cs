@@ -1,5 +1,5 @@
-// The scenes that the engine's editor would hold, built in code: "menu" and "level1" … "level40"
-// (shared/PLAYER.md). Fields are filled as the inspector would: each public field that a scene does
+// The scenes that the engine's editor would hold, built in code: "menu" and "level1" … "level40".
+// Fields are filled as the inspector would: each public field that a scene does
 // not set by hand gets an object (or sprite, clip) of its own, named after the field.
 using System.Collections.Generic;
 using System.Reflection;

@@ -1,5 +1,5 @@
 // Stand-in for the engine's object model (Object, GameObject, Component, Behaviour, MonoBehaviour,
-// Debug): only the members the game's scripts call. See shared/ENGINE.md and the README.
+// Debug): only the members the game's scripts call. See the README.
 using System.Collections.Generic;
 
 namespace UnityEngine
