@@ -37,11 +37,13 @@ public static class Player
         string[] words = line.Split((char[]) null, StringSplitOptions.RemoveEmptyEntries);
         if (words.Length == 0) return;
         string command = words[0];
-        GameObject target = words.Length == 2 ? Scenes.Find(words[1]) : null;
+        string name = line.Trim().Substring(command.Length).Trim();
+        GameObject target = name.Length > 0 ? Scenes.Find(name) : null;
+        // A click or key gets its frame and one more, so what the frame's scripts set last shows.
         if (command == "click" && target != null && Camera.main != null)
-            Frames(1, Camera.main.WorldToScreenPoint(target.transform.position), KeyCode.None, 0f, 0f);
+            Frames(2, Camera.main.WorldToScreenPoint(target.transform.position), KeyCode.None, 0f, 0f);
         else if (command == "key" && words.Length == 2 && Enum.TryParse(words[1], out KeyCode key) && key != KeyCode.None && Enum.IsDefined(key))
-            Frames(1, null, key, 0f, 0f);
+            Frames(2, null, key, 0f, 0f);
         else if (command == "drive" && words.Length == 4 && Number(words[1], out float vertical) && Number(words[2], out float horizontal) && Number(words[3], out float seconds))
             Frames(Count(seconds), null, KeyCode.None, vertical, horizontal);
         else if (command == "wait" && words.Length == 2 && Number(words[1], out seconds))
@@ -72,7 +74,8 @@ public static class Player
     static void Show(GameObject only)
     {
         Engine.FlushLog();
-        Engine.Output.WriteLine("scene " + Engine.SceneName + "  timeScale " + Time.timeScale.ToString(CultureInfo.InvariantCulture));
+        Engine.Output.WriteLine("scene " + Engine.SceneName + "  timeScale " + Time.timeScale.ToString(CultureInfo.InvariantCulture)
+            + "  ambientLight " + Format(RenderSettings.ambientLight));
         foreach (GameObject gameObject in Engine.Objects)
             if (only == null ? gameObject.activeInHierarchy : gameObject == only) Engine.Output.WriteLine(Describe(gameObject));
     }
@@ -81,15 +84,28 @@ public static class Player
     {
         StringBuilder line = new StringBuilder("  " + gameObject.name + " " + gameObject.transform.position);
         if (!gameObject.activeInHierarchy) line.Append(" inactive");
+        Quaternion rotation = gameObject.transform.rotation;
+        if (rotation.x != 0f || rotation.y != 0f || rotation.z != 0f) line.Append(" rotation=" + gameObject.transform.eulerAngles);
         foreach (Component component in Engine.ComponentsOf(gameObject))
         {
             if (component is SpriteRenderer spriteRenderer && spriteRenderer.sprite != null) line.Append(" sprite=" + spriteRenderer.sprite.name);
-            if (component is GUIText guiText) line.Append(" text=\"" + guiText.text + "\"");
-            if (component is Light light) line.Append(light.enabled ? " light on" : " light off");
+            if (component is GUIText guiText) line.Append(" text=\"" + guiText.text + "\"" + Colour(guiText.material.color));
+            if (component is Light light) line.Append((light.enabled ? " light on" : " light off") + Colour(light.color));
             else if (component is AudioSource audio && audio.mute) line.Append(" muted");
             if (component is Behaviour behaviour && !behaviour.enabled && !(component is Light)) line.Append(" off:" + component.GetType().Name);
             if (component is Renderer renderer && !renderer.enabled) line.Append(" off:" + component.GetType().Name);
+            if (component is Renderer scrolled && (scrolled.material.mainTextureOffset.x != 0f || scrolled.material.mainTextureOffset.y != 0f))
+                line.Append(" offset=" + Format(scrolled.material.mainTextureOffset.x, scrolled.material.mainTextureOffset.y));
         }
         return line.ToString();
+    }
+
+    static string Format(Color color) { return Format(color.r, color.g, color.b, color.a); }
+
+    static string Colour(Color color) { return color.Equals(default(Color)) ? "" : " colour=" + Format(color); }
+
+    static string Format(params float[] values)
+    {
+        return "(" + string.Join(", ", Array.ConvertAll(values, value => value.ToString("0.###", CultureInfo.InvariantCulture))) + ")";
     }
 }

@@ -93,7 +93,11 @@ public static class Scenes
         music.AddComponent<Mute>();
         cargo.Music_level001 = music;
         new GameObject("HUDFPS").AddComponent<GUIText>().gameObject.AddComponent<HUDFPS>();
-        new GameObject("DAY_CYCLES_NIGHT").AddComponent<DAY_CYCLES_NIGHT>();
+        DAY_CYCLES_NIGHT cycle = new GameObject("DAY_CYCLES_NIGHT").AddComponent<DAY_CYCLES_NIGHT>();
+        cycle.col_day = new Color(1f, 0.95f, 0.85f, 1f);
+        cycle.color_ambient = new Color(0.4f, 0.4f, 0.45f, 1f);
+        // The winter season's levels (21-40) are played at night.
+        cycle.NIGHT = Menu_global.Level1_status_game > 20 ? 1 : 0;
         new GameObject("Move_texture").AddComponent<SpriteRenderer>().gameObject.AddComponent<Move_texture>();
         new GameObject("rotate_sprite").AddComponent<rotate_sprite>().Rotate_z = 2f;
         shadows shadow = new GameObject("shadows").AddComponent<shadows>();

@@ -72,6 +72,12 @@ namespace UnityEngine
                 double ax = Math.Asin(Math.Max(-1f, Math.Min(1f, -m12)));
                 double ay = Math.Atan2(m02, m22);
                 double az = Math.Atan2(m10, m11);
+                // Tilted a quarter turn, y and z turn about one axis: all of it is read as y.
+                if (Math.Abs(m12) > 0.99999f)
+                {
+                    ay = Math.Atan2(-2f * (x * z - w * y), 1f - 2f * (y * y + z * z));
+                    az = 0.0;
+                }
                 return new Vector3(Degrees360(ax), Degrees360(ay), Degrees360(az));
             }
         }

@@ -52,11 +52,12 @@ public class LevelTests : GameTest
         string time = Text("GUI_TIMER_TEXT_t");
         Run("wait 2");
         Assert.Equal(time, Text("GUI_TIMER_TEXT_t"));
-        Run("click Pause_resume", "wait 0.1");
+        Run("click Pause_resume");
         Assert.Equal(1f, Time.timeScale);
         Assert.False(Active("PAUSE_HIDE_SHOW"));
-        Run("key Escape", "wait 0.1");
+        Run("key Escape");
         Assert.True(Active("PAUSE_HIDE_SHOW"));
+        Assert.Equal(0f, Time.timeScale);
         Run("click Pause_exit_to_menu");
         Assert.Equal("menu", Engine.SceneName);
     }
@@ -66,7 +67,7 @@ public class LevelTests : GameTest
     {
         PlayLevel1();
         Park();
-        Run("key Escape", "wait 0.1");
+        Run("key Escape");
         Assert.Equal(0, GAME_PAUSED.PAUSED_GAME);
         Assert.False(Active("PAUSE_HIDE_SHOW") || Active("pause_button_game"));
     }
@@ -91,6 +92,7 @@ public class LevelTests : GameTest
     {
         PlayLevel1();
         Transform camera = Find("follow camera").transform;
+        Assert.Contains("follow camera (0.0, 14.0, -16.0)", Run("show follow camera"));
         Run("click Camera_button", "wait 5");
         Assert.Equal(45f, camera.eulerAngles.y, 0);
         Assert.Equal(16f, Vector3.Distance(new Vector3(camera.position.x, 0f, camera.position.z), Truck.position), 3);
@@ -131,7 +133,7 @@ public class LevelTests : GameTest
         Assert.False(Find("Music_Listern").GetComponent<AudioListener>().enabled);
         Run("click pause_button_game");
         Assert.True(Find("Music_level001").GetComponent<AudioSource>().mute);
-        Run("click Pause_resume", "wait 0.1");
+        Run("click Pause_resume");
         Assert.False(Find("Music_level001").GetComponent<AudioSource>().mute);
         Run("click restart_obackmenu", "click Settings_button", "click MUSIC_button_plus", "click Back_Settings_button");
         PlayLevel1();
@@ -159,18 +161,16 @@ public class LevelTests : GameTest
     [Fact]
     public void Day_and_night_set_the_sun_and_ambient_light_and_the_flares()
     {
-        Engine.Load("level1");
+        PlayLevel1();
         DAY_CYCLES_NIGHT cycle = Find("DAY_CYCLES_NIGHT").GetComponent<DAY_CYCLES_NIGHT>();
-        cycle.col_day = Color.yellow;
-        cycle.color_ambient = Color.green;
-        cycle.NIGHT = 1;
-        Run("wait 0.1");
-        Assert.Equal(Color.yellow, Find("Sun_light").GetComponent<Light>().color);
-        Assert.Equal(Color.green, RenderSettings.ambientLight);
-        Assert.True(Active("FLARE_GABARITS_CAR"));
-        cycle.NIGHT = 0;
-        Run("wait 0.1");
+        Assert.NotEqual(default(Color), cycle.col_day);
+        Assert.Equal(cycle.col_day, Find("Sun_light").GetComponent<Light>().color);
+        Assert.Equal(cycle.color_ambient, RenderSettings.ambientLight);
         Assert.False(Active("FLARE_GABARITS_CAR"));
+        PlayerPrefs.SetInt("Level21", 0);
+        Run("click restart_obackmenu", "click start_game", "click Button_Parking_MODE", "click SESON2_button", "click levelload21");
+        Assert.Equal("level21", Engine.SceneName);
+        Assert.True(Active("FLARE_GABARITS_CAR"));
     }
 
     [Fact]
@@ -179,12 +179,11 @@ public class LevelTests : GameTest
         PlayLevel1();
         Run("drive 1 1 1");
         Assert.Equal(Time.time * 0.5f, Find("Move_texture").GetComponent<Renderer>().material.mainTextureOffset.x, 4);
-        Assert.Equal(61 * 2f, Find("rotate_sprite").transform.eulerAngles.z, 2);
+        Assert.Equal(62 * 2f, Find("rotate_sprite").transform.eulerAngles.z, 2);
         Transform shadow = Find("shadows").transform;
         Assert.Equal(new Vector3(Truck.position.x, -1.9f, Truck.position.z), shadow.position);
-        Vector3 shadowUp = shadow.rotation * new Vector3(0f, 1f, 0f);
-        Assert.Equal(Truck.forward.x, shadowUp.x, 3);
-        Assert.Equal(Truck.forward.z, shadowUp.z, 3);
+        Assert.Equal(90f, shadow.eulerAngles.x, 2);
+        Assert.Equal(Truck.eulerAngles.y, shadow.eulerAngles.y, 2);
     }
 
     [Fact]
@@ -192,10 +191,10 @@ public class LevelTests : GameTest
     {
         PlayLevel1();
         Renderer overlay = Find("menuselect").GetComponent<Renderer>();
-        Run("key Escape", "wait 0.1");
+        Run("key Escape");
         Assert.True(overlay.enabled);
         Assert.Equal(0f, Time.timeScale);
-        Run("click menuselect_pause2", "wait 0.1");
+        Run("click menuselect_pause2");
         Assert.False(overlay.enabled);
         Assert.True(Find("pause_game").GetComponent<Renderer>().enabled);
         Run("click pause_game_pause1");

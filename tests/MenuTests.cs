@@ -33,7 +33,7 @@ public class MenuTests : GameTest
     public void Settings_are_shown_saved_and_read_again_when_the_menu_starts()
     {
         Run("click Settings_button", "click Control_button_plus", "click Color_EFF_button_plus", "click BLOOM_EFF_button_plus",
-            "click MUSIC_button_plus", "click quality_button_plus", "wait 0.1");
+            "click MUSIC_button_plus", "click quality_button_plus");
         Assert.True(Active("Control_mode_wheel") && Active("Color_EFF_ON") && Active("Blomm_EFF_ON") && Active("MUSIC_ON") && Active("medium_quality_set"));
         Assert.False(Active("MUSIC_OFF"));
         Assert.Equal(1, QualitySettings.GetQualityLevel());
@@ -42,7 +42,7 @@ public class MenuTests : GameTest
         // A new run starts with every static at 0.
         Menu_global.Control_car_1 = Menu_global.Color_corection_eff = Menu_global.Fast_bloom_eff = Menu_global.Music_ON_OFF = Menu_global.Quality_graphics = 0;
         Engine.Load("menu");
-        Run("click Settings_button", "wait 0.1");
+        Run("click Settings_button");
         Assert.True(Active("Control_mode_wheel") && Active("Color_EFF_ON") && Active("Blomm_EFF_ON") && Active("MUSIC_ON") && Active("medium_quality_set"));
     }
 
@@ -50,13 +50,13 @@ public class MenuTests : GameTest
     public void Settings_are_clamped_to_their_range()
     {
         Run("click Settings_button", "click MUSIC_button_plus", "click MUSIC_button_plus",
-            "click quality_button_plus", "click quality_button_plus", "click quality_button_plus", "wait 0.1");
+            "click quality_button_plus", "click quality_button_plus", "click quality_button_plus");
         Assert.Equal(1, Menu_global.Music_ON_OFF);
         Assert.Equal(2, Menu_global.Quality_graphics);
         Assert.True(Active("High_quality_set"));
         Assert.Equal(2, QualitySettings.GetQualityLevel());
         Run("click MUSIC_button_minus", "click MUSIC_button_minus",
-            "click quality_button_minus", "click quality_button_minus", "click quality_button_minus", "wait 0.1");
+            "click quality_button_minus", "click quality_button_minus", "click quality_button_minus");
         Assert.Equal(0, Menu_global.Music_ON_OFF);
         Assert.Equal(0, PlayerPrefs.GetInt("Music_ON_OFF", -1));
         Assert.Equal(0, Menu_global.Quality_graphics);
