@@ -26,9 +26,9 @@ public class HUDFPS : MonoBehaviour
 
     private void Update()
     {
-        this.timeleft -= Time.deltaTime;
+        this.timeleft -= Time.unscaledDeltaTime;
         // Scaling by timeScale makes the reading drop toward zero while paused.
-        this.accum += Time.timeScale / Time.deltaTime;
+        this.accum += Time.timeScale / Time.unscaledDeltaTime;
         this.frames++;
         if (this.timeleft <= 0f)
         {

@@ -4,7 +4,7 @@ using UnityEngine;
 /// Main menu controller. Each button is a GameObject with a collider, hit by a ray from Camera.main
 /// when the left mouse button is released. Screens switch by setting integer flags, which blocks
 /// near the end of Update turn into panel visibility. Progress and settings live in PlayerPrefs and
-/// in static fields that Start reads once.
+/// in static fields that Start reads, and reads again after a reset.
 /// </summary>
 public class Menu_global : MonoBehaviour {
 /// <summary>
@@ -253,7 +253,7 @@ public Sprite texture_star02;
 public Sprite texture_star03;
 
 /// <summary>
-/// Stars for each level, 0 to 3. They are read once in Start from "LevelN_star_0".
+/// Stars for each level, 0 to 3. They are read in Start from "LevelN_star_0".
 /// </summary>
 public static int Level1_status_stars;
 public static int Level2_status_stars;
@@ -521,9 +521,9 @@ void Update ()
 		// the frame the button is released, so each click runs its handler once.
 		Ray ray012 = Camera.main.ScreenPointToRay (Input.mousePosition);
 		if (Physics.Raycast (ray012, out hit) && hit.collider.gameObject == RESET_GAME_BUTTON){
-			// Only PlayerPrefs keys are written here. The static fields keep the values Start read
-			// from them. The defaults match Start: level 1 open with 0, and every other level
-			// locked with 1.
+			// The PlayerPrefs keys are written here, and Start then reads them back into the static
+			// fields. The defaults match Start: level 1 open with 0, and every other level locked
+			// with 1.
 			PlayerPrefs.SetInt ("Level1", 0);
 			PlayerPrefs.SetInt ("Level2", 1);
 			PlayerPrefs.SetInt ("Level3", 1);
@@ -621,6 +621,7 @@ void Update ()
 			
 			PlayerPrefs.SetInt ("Music_ON_OFF", 0);
 			
+			Start ();
 			// The sound plays after all the keys are written.
 			PlaySound_click_button ();
 		}

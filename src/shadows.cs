@@ -18,10 +18,12 @@ public class shadows : MonoBehaviour
 		transform.position = pos;
 		
 		Quaternion rot = entity.rotation;
-		// Zeroing x and z without renormalizing keeps only the heading about y.
+		// Zeroing x and z and renormalizing keeps only the heading about y. An entity flipped
+		// upside down keeps none, and its shadow lies flat with no turn.
 		rot.x = 0;
 		rot.z = 0;
-		transform.rotation = rot;
+		float length = Mathf.Sqrt(rot.y * rot.y + rot.w * rot.w);
+		transform.rotation = length > 0f ? new Quaternion(0f, rot.y / length, 0f, rot.w / length) : Quaternion.identity;
 
         transform.Rotate(Vector3.right, rotateX);
 	}

@@ -60,6 +60,7 @@ namespace UnityEngine
             Input.keyUp = key;
             Input.vertical = vertical;
             Input.horizontal = horizontal;
+            Time.unscaledDeltaTime = FrameStep;
             Time.deltaTime = FrameStep * Time.timeScale;
             Time.time += Time.deltaTime;
             for (int callback = 0; callback < callbackNames.Length; callback++)

@@ -27,6 +27,8 @@ namespace UnityEngine
     {
         /// <summary>The frame's step times timeScale, fixed when the frame begins.</summary>
         public static float deltaTime { get; internal set; }
+        /// <summary>The frame's step, whatever timeScale is.</summary>
+        public static float unscaledDeltaTime { get; internal set; }
         /// <summary>Scaled time since the scene loaded.</summary>
         public static float time { get; internal set; }
         public static float timeScale { get; set; } = 1f;

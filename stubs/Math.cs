@@ -43,7 +43,7 @@ namespace UnityEngine
 
         public Quaternion(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
 
-        internal static Quaternion identity { get { return new Quaternion(0f, 0f, 0f, 1f); } }
+        public static Quaternion identity { get { return new Quaternion(0f, 0f, 0f, 1f); } }
 
         internal static Quaternion AngleAxis(float angle, Vector3 axis)
         {
@@ -69,7 +69,7 @@ namespace UnityEngine
                 float m12 = 2f * (y * z - w * x);
                 float m02 = 2f * (x * z + w * y), m22 = 1f - 2f * (x * x + y * y);
                 float m10 = 2f * (x * y + w * z), m11 = 1f - 2f * (x * x + z * z);
-                double ax = Math.Asin(Math.Max(-1f, Math.Min(1f, -m12)));
+                double ax = Math.Atan2(-m12, Math.Sqrt(m02 * m02 + m22 * m22));
                 double ay = Math.Atan2(m02, m22);
                 double az = Math.Atan2(m10, m11);
                 // Tilted a quarter turn, y and z turn about one axis: all of it is read as y.
@@ -107,6 +107,8 @@ namespace UnityEngine
     public static class Mathf
     {
         static float Clamp01(float t) { return t < 0f ? 0f : t > 1f ? 1f : t; }
+
+        public static float Sqrt(float f) { return (float) Math.Sqrt(f); }
 
         public static float Lerp(float a, float b, float t) { return a + (b - a) * Clamp01(t); }
 

@@ -183,7 +183,7 @@ public class LevelTests : GameTest
         Transform shadow = Find("shadows").transform;
         Assert.Equal(new Vector3(Truck.position.x, -1.9f, Truck.position.z), shadow.position);
         Assert.Equal(90f, shadow.eulerAngles.x, 2);
-        Assert.Equal(Truck.eulerAngles.y, shadow.eulerAngles.y, 2);
+        Assert.Equal(Truck.eulerAngles.y, shadow.eulerAngles.y, 0.005f);
     }
 
     [Fact]

@@ -72,11 +72,21 @@ public class MenuTests : GameTest
         PlayerPrefs.SetInt("Level1", 1);
         PlayerPrefs.SetInt("Level2", 0);
         PlayerPrefs.SetInt("Level40", 0);
+        PlayerPrefs.SetInt("Level2_star_0", 2);
+        PlayerPrefs.SetInt("Quality_graphicsss", 1);
+        Engine.Load("menu");
         Run("click Settings_button", "click RESET_GAME_BUTTON");
         Assert.Equal(0, PlayerPrefs.GetInt("Level1"));
         Assert.Equal(1, PlayerPrefs.GetInt("Level2"));
         Assert.Equal(1, PlayerPrefs.GetInt("Level40"));
         foreach (string key in zeroed) Assert.Equal(0, PlayerPrefs.GetInt(key, -1));
+        // The menu shows and plays what was reset without starting again.
+        Assert.True(Active("low_quality_set") && Active("Control_mode_arrows") && Active("MUSIC_OFF"));
+        Run("click Back_Settings_button", "click start_game", "click Button_Parking_MODE", "click SESON1_button");
+        Assert.Equal("texture_closed", Sprite("levelload2"));
+        Assert.Equal("texture_star_closed", Sprite("star_object02"));
+        Run("click levelload2");
+        Assert.Equal("menu", Engine.SceneName);
     }
 
     [Fact]
