@@ -8,7 +8,7 @@ using UnityEngine;
 public class GAME_PAUSED : MonoBehaviour
 {
     public static int PAUSED_GAME;
-    private RaycastHit hit2;
+    private RaycastHit hit;
     public GameObject Pause_resume;
     public GameObject Pause_exit_to_menu;
     public GameObject PAUSE_HIDE_SHOW;
@@ -37,7 +37,7 @@ public class GAME_PAUSED : MonoBehaviour
             Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
             // Only the object actually hit counts, so a tap on the pause button's child collider
             // does nothing.
-            if (((Physics.Raycast(ray, out this.hit2) == true) && (this.hit2.collider.gameObject == this.pause_button_game)) == true)
+            if (Physics.Raycast(ray, out this.hit) && this.hit.collider.gameObject == this.pause_button_game)
             {
                 PAUSED_GAME = 1;
             }
@@ -45,7 +45,7 @@ public class GAME_PAUSED : MonoBehaviour
         if (Input.GetMouseButtonUp(0))
         {
             Ray ray2 = Camera.main.ScreenPointToRay(Input.mousePosition);
-            if (((Physics.Raycast(ray2, out this.hit2) == true) && (this.hit2.collider.gameObject == this.light_truck_button)) == true)
+            if (Physics.Raycast(ray2, out this.hit) && this.hit.collider.gameObject == this.light_truck_button)
             {
                 // Maps 0 to 1 and 1 to 0; any other value would leave both state branches below
                 // unapplied.
@@ -103,7 +103,7 @@ public class GAME_PAUSED : MonoBehaviour
             if (Input.GetMouseButtonUp(0))
             {
                 Ray ray3 = Camera.main.ScreenPointToRay(Input.mousePosition);
-                if (((Physics.Raycast(ray3, out this.hit2) == true) && (this.hit2.collider.gameObject == this.Pause_resume)) == true)
+                if (Physics.Raycast(ray3, out this.hit) && this.hit.collider.gameObject == this.Pause_resume)
                 {
                     PAUSED_GAME = 0;
                 }
@@ -111,7 +111,7 @@ public class GAME_PAUSED : MonoBehaviour
             if (Input.GetMouseButtonUp(0))
             {
                 Ray ray4 = Camera.main.ScreenPointToRay(Input.mousePosition);
-                if (((Physics.Raycast(ray4, out this.hit2) == true) && (this.hit2.collider.gameObject == this.Pause_exit_to_menu)) == true)
+                if (Physics.Raycast(ray4, out this.hit) && this.hit.collider.gameObject == this.Pause_exit_to_menu)
                 {
                     Application.LoadLevel("Menu");
                 }
@@ -119,7 +119,7 @@ public class GAME_PAUSED : MonoBehaviour
         }
         // Escape is ignored once the level is finished, so pause cannot be opened over the finish
         // screen.
-        if ((Finish.Finish_LEVEL == 0) && (Input.GetKeyUp(KeyCode.Escape) == true))
+        if (Finish.Finish_LEVEL == 0 && Input.GetKeyUp(KeyCode.Escape))
         {
             PAUSED_GAME = (-1 * PAUSED_GAME) + 1;
         }

@@ -28,7 +28,7 @@ public class MODE_CAMERA_truck_parking : MonoBehaviour
         if (Input.GetMouseButtonUp(0))
         {
             Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
-            if (((Physics.Raycast(ray, out this.hit) == true) && (this.hit.collider.gameObject == this.Camera_button)) == true)
+            if (Physics.Raycast(ray, out this.hit) && this.hit.collider.gameObject == this.Camera_button)
             {
                 CAMERA_MODE1++;
             }
