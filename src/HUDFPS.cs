@@ -32,16 +32,14 @@ public class HUDFPS : MonoBehaviour
         this.frames++;
         if (this.timeleft <= 0f)
         {
-            string text;
             // Averages per-frame rates, e.g. 10 frames summing 600 give 60.00 FPS.
-            float num = this.accum / ((float) this.frames);
-            object[] args = new object[] { num };
-            base.guiText.text = text = string.Format("{0:F2} FPS", args);
-            if (num < 10f)
+            float fps = this.accum / this.frames;
+            base.guiText.text = string.Format("{0:F2} FPS", fps);
+            if (fps < 10f)
             {
                 base.guiText.material.color = Color.red;
             }
-            else if (num < 30f)
+            else if (fps < 30f)
             {
                 base.guiText.material.color = Color.yellow;
             }
