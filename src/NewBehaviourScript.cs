@@ -25,16 +25,16 @@ public class NewBehaviourScript : MonoBehaviour
     private void Update()
     {
         // Target has no null check here, so an unassigned target throws every frame.
-        float y = this.target.eulerAngles.y;
-        float num = this.target.position.y + this.height;
-        float y2 = base.transform.eulerAngles.y;
-        float y3 = base.transform.position.y;
-        y2 = Mathf.LerpAngle(y2, y, this.rotationDamping * Time.deltaTime);
-        y3 = Mathf.Lerp(y3, num, this.heightDamping * Time.deltaTime);
-        Quaternion rotation = Quaternion.Euler(0f, y2, 0f);
+        float targetAngle = this.target.eulerAngles.y;
+        float targetHeight = this.target.position.y + this.height;
+        float cameraAngle = base.transform.eulerAngles.y;
+        float cameraHeight = base.transform.position.y;
+        cameraAngle = Mathf.LerpAngle(cameraAngle, targetAngle, this.rotationDamping * Time.deltaTime);
+        cameraHeight = Mathf.Lerp(cameraHeight, targetHeight, this.heightDamping * Time.deltaTime);
+        Quaternion rotation = Quaternion.Euler(0f, cameraAngle, 0f);
         base.transform.position = this.target.position;
         base.transform.position -= rotation * Vector3.forward * this.distance;
-        base.transform.position = new Vector3(base.transform.position.x, y3, base.transform.position.z);
+        base.transform.position = new Vector3(base.transform.position.x, cameraHeight, base.transform.position.z);
         base.transform.LookAt(this.target);
     }
 }

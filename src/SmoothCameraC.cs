@@ -30,19 +30,19 @@ public class SmoothCameraC : MonoBehaviour
 		{
 			return;
 		}
-		float y = this.target.eulerAngles.y;
-		float num = this.target.position.y + SmoothCameraC.height;
-		float y2 = base.transform.eulerAngles.y;
-		float y3 = base.transform.position.y;
+		float targetAngle = this.target.eulerAngles.y;
+		float targetHeight = this.target.position.y + SmoothCameraC.height;
+		float cameraAngle = base.transform.eulerAngles.y;
+		float cameraHeight = base.transform.position.y;
 		// Damping times deltaTime is the fraction of the gap closed per frame; at 3 and 60 fps
 		// that is 5 percent.
-		y2 = Mathf.LerpAngle(y2, y, SmoothCameraC.rotationDamping * Time.deltaTime);
-		y3 = Mathf.Lerp(y3, num, SmoothCameraC.heightDamping * Time.deltaTime);
-		Quaternion rotation = Quaternion.Euler(0f, y2, 0f);
+		cameraAngle = Mathf.LerpAngle(cameraAngle, targetAngle, SmoothCameraC.rotationDamping * Time.deltaTime);
+		cameraHeight = Mathf.Lerp(cameraHeight, targetHeight, SmoothCameraC.heightDamping * Time.deltaTime);
+		Quaternion rotation = Quaternion.Euler(0f, cameraAngle, 0f);
 		base.transform.position = this.target.position;
 		base.transform.position -= rotation * Vector3.forward * SmoothCameraC.distance;
 		// Height is replaced by the smoothed value after the horizontal placement.
-		base.transform.position = new Vector3(base.transform.position.x, y3, base.transform.position.z);
+		base.transform.position = new Vector3(base.transform.position.x, cameraHeight, base.transform.position.z);
 		base.transform.LookAt(this.target);
 	}
 }

@@ -148,15 +148,15 @@ public class SmoothCamera_truck_parking : MonoBehaviour
             MODE_CAMERA_truck_parking.pos_z = 0f;
         }
         // Only yaw is followed; the target's pitch and roll are ignored.
-        float y = this.target.eulerAngles.y;
-        float num = this.target.position.y + SmoothCamera_truck_parking.height;
-        float y2 = base.transform.eulerAngles.y;
-        float y3 = base.transform.position.y;
+        float targetAngle = this.target.eulerAngles.y;
+        float targetHeight = this.target.position.y + SmoothCamera_truck_parking.height;
+        float cameraAngle = base.transform.eulerAngles.y;
+        float cameraHeight = base.transform.position.y;
         // LerpAngle takes the short way across 360, so a turn from 350 to 10 moves through 0. At
         // damping 1.5 and 60 fps the camera closes about 2.5 percent of the gap each frame.
-        y2 = Mathf.LerpAngle(y2, y, SmoothCamera_truck_parking.rotationDamping * Time.deltaTime);
-        y3 = Mathf.Lerp(y3, num, SmoothCamera_truck_parking.heightDamping * Time.deltaTime);
-        Quaternion rotation = Quaternion.Euler(0f, y2, 0f);
+        cameraAngle = Mathf.LerpAngle(cameraAngle, targetAngle, SmoothCamera_truck_parking.rotationDamping * Time.deltaTime);
+        cameraHeight = Mathf.Lerp(cameraHeight, targetHeight, SmoothCamera_truck_parking.heightDamping * Time.deltaTime);
+        Quaternion rotation = Quaternion.Euler(0f, cameraAngle, 0f);
         // Position is rebuilt from the target every frame, so distance is exact while only yaw and
         // height lag.
         base.transform.position = this.target.position;
@@ -164,7 +164,7 @@ public class SmoothCamera_truck_parking : MonoBehaviour
         // smoothed heading.
         base.transform.position -= rotation * Vector3.forward * SmoothCamera_truck_parking.distance;
         // Only the height is smoothed; x and z are taken as computed.
-        base.transform.position = new Vector3(base.transform.position.x, y3, base.transform.position.z);
+        base.transform.position = new Vector3(base.transform.position.x, cameraHeight, base.transform.position.z);
         // LookAt runs last so the view aims at the target after the final position is set.
         base.transform.LookAt(this.target);
     }
