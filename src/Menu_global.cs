@@ -2656,8 +2656,8 @@ if (Level2_status_stars == 0)
 		}
 		
 		if (Input.GetMouseButtonUp(0)){
-		Ray ray441 = Camera.main.ScreenPointToRay (Input.mousePosition);
-		if (Physics.Raycast (ray441, out hit) && hit.collider.gameObject == levelload39 && Level39_status == 0){
+		Ray ray41 = Camera.main.ScreenPointToRay (Input.mousePosition);
+		if (Physics.Raycast (ray41, out hit) && hit.collider.gameObject == levelload39 && Level39_status == 0){
 		gruzdistance.pause_game_over = 0;
 		GAME_PAUSED.PAUSED_GAME = 0;
 		Finish.Finish_LEVEL = 0;
